@@ -171,6 +171,10 @@ namespace garreDor.IPTester
             {
                 iResult = this.UploadImage();
             }
+            else if (garreDorCommand.Contains("UploadImageBase64("))
+            {
+                iResult = this.UploadImageBase64();
+            }
             else if (garreDorCommand.Contains("GetImages("))
             {
                 iResult = this.GetImages();
@@ -882,6 +886,14 @@ namespace garreDor.IPTester
 
             // The name and path are passed as typed, and the path is not checked here.
             return api.UploadImage(imageName, imagePath);
+        }
+
+        private int UploadImageBase64()
+        {
+            string imageName = this.txtParam1.Text;
+            string base64Image = this.txtParam2.Text;
+
+            return api.UploadImageBase64(imageName, base64Image);
         }
 
         private int GetImages()

@@ -194,7 +194,7 @@ namespace garreDor.SysaRex
                 if (!string.IsNullOrEmpty(errorMethod) && !string.IsNullOrEmpty(errorMessage))
                 {
                     //check our error queue size before we add a new error to it
-                    while (this.apiErrors.Count > this.maxErrorsOnQueue) { this.apiErrors.Dequeue(); }
+                    while (this.apiErrors.Count >= this.maxErrorsOnQueue) { this.apiErrors.Dequeue(); }
 
                     // This is the only place errors are enqueued. Every wrapper reports failures
                     // through it, never through exceptions.
@@ -449,9 +449,7 @@ namespace garreDor.SysaRex
                 if (!SetWebSvc()) { AddErrorMessage("RemoveThreshold", InvalidWebServiceMsg); return result; }
                 try
                 {
-                    // The service's return value is not assigned to the result here, so this
-                    // wrapper returns 0 whether or not the removal succeeded.
-                    this.svc.RemoveThreshold(thresholdId);
+                    result = this.svc.RemoveThreshold(thresholdId);
                 }
                 catch (Exception expRT)
                 {
