@@ -102,8 +102,12 @@ namespace garreDor.StandIn
                 case "GetDataItems":
                 case "GetDataItemsShort":
                     string which = Text(request, "request").Trim();
-                    IEnumerable<XElement> recs = which == "" || which.Equals("all", StringComparison.OrdinalIgnoreCase)
-                        ? dataRecs : dataRecs.Where(r => (int?)r.Attribute("recID") == int.Parse(which));
+                    IEnumerable<XElement> recs = dataRecs;
+                    if (which != "" && !which.Equals("all", StringComparison.OrdinalIgnoreCase))
+                    {
+                        int recId = int.Parse(which);
+                        recs = dataRecs.Where(r => (int?)r.Attribute("recID") == recId);
+                    }
                     if (op == "GetDataItemsShort") { recs = recs.Select(r => new XElement("DataRec", r.Attribute("recID"), r.Attribute("name"))); }
                     return Done(op, 1, "itemsXml", new XElement("DataRecs", recs));
                 case "UpdateDataById":
@@ -182,7 +186,8 @@ namespace garreDor.StandIn
                 case "RemoveMessage":
                     return Done(op, Remove(messages, "ID", Number(request, "messageId")));
                 case "RemoveMessagesFromTarget":
-                    return Done(op, messages.RemoveAll(m => (int?)m.Attribute("targetID") == Number(request, "targetId") && (int?)m.Attribute("order") == Number(request, "order")));
+                    int fromTarget = Number(request, "targetId"), order = Number(request, "order");
+                    return Done(op, messages.RemoveAll(m => (int?)m.Attribute("targetID") == fromTarget && (int?)m.Attribute("order") == order));
 
                 // Images
                 case "UploadImage":
@@ -195,8 +200,9 @@ namespace garreDor.StandIn
                 case "GetImages":
                     return Done(op, 1, "imagesXml", new XElement("Images", images));
                 case "DeleteImage":
-                    imageBytes.Remove(Text(request, "imageName"));
-                    return Done(op, images.RemoveAll(i => (string)i.Attribute("name") == Text(request, "imageName")));
+                    string deleted = Text(request, "imageName");
+                    imageBytes.Remove(deleted);
+                    return Done(op, images.RemoveAll(i => (string)i.Attribute("name") == deleted));
 
                 // Time
                 case "SetDateTime":
