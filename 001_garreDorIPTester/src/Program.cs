@@ -12,7 +12,6 @@ namespace garreDor.IPTester
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new IPTesterForm());
         }
     }
