@@ -137,14 +137,17 @@ namespace garreDor.SysaRex
                 try
                 {
                     //open the file following the given path. To use it, we will need to get it into a byte[]
-                    FileStream fStream = new FileStream(fullFilePath, FileMode.Open, FileAccess.Read);
-                    // The whole file is loaded into memory at once, and its length is cast to int
-                    // for the read.
-                    byte[] bytes = new byte[fStream.Length]; //create the array necessary
-                    fStream.Read(bytes,0,(int)fStream.Length); //read the data out of the file and into the array
-                    // The handle is released before encoding, so the file is no longer held open
-                    // while the base64 string is built.
-                    fStream.Close(); //force closure so we don't run out of file handles in a real application
+                    byte[] bytes;
+                    using (FileStream fStream = new FileStream(fullFilePath, FileMode.Open, FileAccess.Read))
+                    {
+                        // The whole file is loaded into memory at once, and its length is cast to int
+                        // for the read.
+                        bytes = new byte[fStream.Length]; //create the array necessary
+                        fStream.Read(bytes,0,(int)fStream.Length); //read the data out of the file and into the array
+                        // The handle is released before encoding, so the file is no longer held open
+                        // while the base64 string is built.
+                        fStream.Close(); //force closure so we don't run out of file handles in a real application
+                    }
 
                     try
                     {
@@ -767,10 +770,10 @@ namespace garreDor.SysaRex
                 try
                 {
                     string base64Image = string.Empty;
-                    // An encoding failure leaves the string empty. UploadImageBase64 then records
-                    // a missing-content error under its own method name rather than under
+                    // An encoding failure leaves the string empty, and it is recorded under
                     // UploadImage.
                     SysaRexVersion1.EncodeBinaryFileToBase64String(fullImagePath, out base64Image);
+                    if (string.IsNullOrEmpty(base64Image)) { AddErrorMessage("UploadImage", string.Format("No image content could be read from the full image path of {0}.  Unable to upload the image.", fullImagePath)); return result; }
                     // The nested call runs SetWebSvc again, which builds another proxy and, when
                     // ClearErrorQueueOnCalls is true, clears the queue once more before the
                     // upload.
