@@ -404,8 +404,7 @@ namespace garreDor.IPTester
                 this.treeView1.Nodes.Clear();
                 this.treeView1.Nodes.Add(new TreeNode(xmlDoc.DocumentElement.Name));
 
-                TreeNode tn = new TreeNode();
-                tn = this.treeView1.Nodes[0];
+                TreeNode tn = this.treeView1.Nodes[0];
                 AddNode(xmlDoc.DocumentElement, tn);
 
                 // This clears the list after the tree is built. Callers fill the list afterwards
