@@ -630,15 +630,15 @@ namespace garreDor.IPTester
             string request = string.Empty;
             string xmlData = string.Empty;
 
-            int iCount = api.GetDataItems(request, out xmlData);
+            int iResult = api.GetDataItems(request, out xmlData);
 
-            if (iCount != 0)
+            if (iResult != 0)
             {
                 CreateTree(xmlData);
                 PopulateList(xmlData, "/DataRecs/DataRec");
             }
 
-            return iCount;
+            return iResult;
         }
 
         /// <summary>
@@ -649,11 +649,11 @@ namespace garreDor.IPTester
             string request = string.Empty;
             string xmlData = string.Empty;
 
-            int iCount = api.GetDataItemsShort(request, out xmlData);
+            int iResult = api.GetDataItemsShort(request, out xmlData);
             CreateTree(xmlData);
             PopulateList(xmlData, "/DataRecs/DataRec");
 
-            return iCount;
+            return iResult;
         }
 
         private int RemoveDataItem()
